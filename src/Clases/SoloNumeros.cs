@@ -1,0 +1,73 @@
+using Infragistics.Win.UltraWinEditors;
+
+namespace wmsEmulador.Clases
+{
+    /// <summary>
+    /// Digits-only input filter for Infragistics text editors; each constructor applies the rule
+    /// directly to the event it receives.
+    /// </summary>
+    public class SoloNumeros
+    {
+        /// <summary>
+        /// Checked against both KeyChar and KeyValue, so the codes count as characters in one
+        /// constructor and as key values in the other.
+        /// </summary>
+        public List<int> valores_permitidos = new List<int> { 8, 13, 37, 38, 39, 40, 48, 49, 50, 51, 52, 53, 54, 55, 56, 57, 46 };
+        public List<int> valores_numpad = new List<int> { 96, 97, 98, 99, 100, 101, 102, 103, 104, 105 };
+
+        public SoloNumeros() { }
+
+        /// <summary>
+        /// Key-press rule: digits and listed codes pass, a dot passes only if the text is not empty
+        /// and has no dot yet, Enter becomes a Tab, everything else is swallowed.
+        /// </summary>
+        public SoloNumeros(ref UltraTextEditor textbox, KeyPressEventArgs e)
+        {
+            char separador = '.';
+            if (Char.IsNumber(e.KeyChar) ||
+                this.valores_permitidos.Contains((int)e.KeyChar) ||
+                (int)e.KeyChar == (int)Keys.Escape ||
+                (int)e.KeyChar == (int)Keys.Back ||
+                this.valores_numpad.Contains((int)e.KeyChar))
+            { e.Handled = false; }
+            else if (e.KeyChar == separador) //separador decimal
+            {
+                // Blocks a leading separator and a second one, so "1.5" is accepted but ".5" or
+                // "1.5." is not.
+                if (textbox.Text.Length == 0 ||
+                    textbox.Text.LastIndexOf(separador) >= 0)
+                { e.Handled = true; }
+                else
+                {
+                    // The accepted dot is swapped for the current culture's currency decimal
+                    // separator, so with a comma culture "1." is typed as "1,".
+                    e.KeyChar = Convert.ToChar(System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator);
+                    e.Handled = false;
+                }
+            }
+            else if ((int)e.KeyChar == (int)Keys.Return)
+            {
+                e.Handled = true;
+                // Enter is consumed and replaced by a Tab so focus moves to the next control.
+                SendKeys.Send("{TAB}");
+            }
+            else
+            { e.Handled=true; }
+        }
+
+        /// <summary>
+        /// Key-down rule: only listed key values, numpad digits, and Ctrl+C, Ctrl+V or Ctrl+X are
+        /// let through; other keys are suppressed before a key press is raised.
+        /// </summary>
+        public SoloNumeros(ref UltraTextEditor textbox, KeyEventArgs e)
+        {
+            if (this.valores_permitidos.Contains(e.KeyValue) ||
+                e.Control && e.KeyCode == Keys.C || //Copiar
+                e.Control && e.KeyCode == Keys.V || //Pegar
+                e.Control && e.KeyCode == Keys.X || //Cortar
+                this.valores_numpad.Contains(e.KeyValue)
+                ) e.SuppressKeyPress = false;
+            else e.SuppressKeyPress = true;
+        }
+    }
+}
