@@ -20,7 +20,7 @@ namespace wmsEmulador
                 // The single argument must hold exactly five pipe-separated fields in this order:
                 // user, password, client licence, environment licence, configuration. A sixth pipe
                 // or a missing one fails the count check.
-                string[] par = args[0].Split("|"); //Usuario|Contraseña|Lic_cliente|Lic_ambiente|Configuracion
+                string[] par = args[0].Split('|'); //Usuario|Contraseña|Lic_cliente|Lic_ambiente|Configuracion
 
                 if (par.Length != 5)
                 {
