@@ -29,6 +29,7 @@ namespace wmsEmulador
             this.lblUsuario = new System.Windows.Forms.Label();
             this.lblEquipo = new System.Windows.Forms.Label();
             this.lblConfiguracion = new System.Windows.Forms.Label();
+            this.txtCaptura = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.SuspendLayout();
             // 
             // lblUsuario
@@ -49,6 +50,15 @@ namespace wmsEmulador
             this.lblConfiguracion.Location = new System.Drawing.Point(12, 60);
             this.lblConfiguracion.Name = "lblConfiguracion";
             // 
+            // txtCaptura
+            // 
+            this.txtCaptura.Location = new System.Drawing.Point(12, 90);
+            this.txtCaptura.Name = "txtCaptura";
+            this.txtCaptura.Size = new System.Drawing.Size(276, 20);
+            this.txtCaptura.TabIndex = 0;
+            this.txtCaptura.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCaptura_KeyDown);
+            this.txtCaptura.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtCaptura_KeyPress);
+            // 
             // frmEmulador
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -57,6 +67,7 @@ namespace wmsEmulador
             this.Controls.Add(this.lblUsuario);
             this.Controls.Add(this.lblEquipo);
             this.Controls.Add(this.lblConfiguracion);
+            this.Controls.Add(this.txtCaptura);
             this.Name = "frmEmulador";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.ResumeLayout(false);
@@ -68,5 +79,6 @@ namespace wmsEmulador
         private System.Windows.Forms.Label lblUsuario;
         private System.Windows.Forms.Label lblEquipo;
         private System.Windows.Forms.Label lblConfiguracion;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtCaptura;
     }
 }
