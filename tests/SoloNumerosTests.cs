@@ -17,19 +17,24 @@ namespace wmsEmulador.Tests
         }
 
         [Fact]
-        public void KeyDownLetsDigitsAndCtrlVThroughAndSuppressesALetter()
+        public void KeyDownLetsDigitsThePeriodAndCtrlVThroughAndSuppressesALetter()
         {
             Assert.False(Raise("OnKeyDown", new KeyEventArgs(Keys.D7)).SuppressKeyPress);
             Assert.False(Raise("OnKeyDown", new KeyEventArgs(Keys.NumPad7)).SuppressKeyPress);
             Assert.False(Raise("OnKeyDown", new KeyEventArgs(Keys.Control | Keys.V)).SuppressKeyPress);
             Assert.True(Raise("OnKeyDown", new KeyEventArgs(Keys.A)).SuppressKeyPress);
+            Assert.False(Raise("OnKeyDown", new KeyEventArgs(Keys.OemPeriod)).SuppressKeyPress);
         }
 
         [Fact]
-        public void KeyPressTakesADigitAndRefusesALetter()
+        public void KeyPressTakesADigitAndRefusesLettersSignsAndALeadingDot()
         {
             Assert.False(Raise("OnKeyPress", new KeyPressEventArgs('7')).Handled);
             Assert.True(Raise("OnKeyPress", new KeyPressEventArgs('z')).Handled);
+            Assert.True(Raise("OnKeyPress", new KeyPressEventArgs('a')).Handled);
+            Assert.True(Raise("OnKeyPress", new KeyPressEventArgs('%')).Handled);
+            // The editor is empty, so a leading separator is refused.
+            Assert.True(Raise("OnKeyPress", new KeyPressEventArgs('.')).Handled);
         }
     }
 }

@@ -9,8 +9,8 @@ namespace wmsEmulador.Clases
     public class SoloNumeros
     {
         /// <summary>
-        /// Checked against both KeyChar and KeyValue, so the codes count as characters in one
-        /// constructor and as key values in the other.
+        /// Key values; the key-press rule takes from them only control characters (Backspace, Enter)
+        /// and the digits that the numpad keys type.
         /// </summary>
         public List<int> valores_permitidos = new List<int> { 8, 13, 37, 38, 39, 40, 48, 49, 50, 51, 52, 53, 54, 55, 56, 57, 46 };
         public List<int> valores_numpad = new List<int> { 96, 97, 98, 99, 100, 101, 102, 103, 104, 105 };
@@ -18,24 +18,25 @@ namespace wmsEmulador.Clases
         public SoloNumeros() { }
 
         /// <summary>
-        /// Key-press rule: digits and listed codes pass, a dot passes only if the text is not empty
-        /// and has no dot yet, Enter becomes a Tab, everything else is swallowed.
+        /// Key-press rule: digits and listed control codes pass, a dot passes only if the text is not
+        /// empty and has no separator yet, Enter becomes a Tab, everything else is swallowed.
         /// </summary>
         public SoloNumeros(ref UltraTextEditor textbox, KeyPressEventArgs e)
         {
             char separador = '.';
             if (Char.IsNumber(e.KeyChar) ||
-                this.valores_permitidos.Contains((int)e.KeyChar) ||
+                (Char.IsControl(e.KeyChar) && this.valores_permitidos.Contains((int)e.KeyChar)) ||
                 (int)e.KeyChar == (int)Keys.Escape ||
                 (int)e.KeyChar == (int)Keys.Back ||
-                this.valores_numpad.Contains((int)e.KeyChar))
+                this.valores_numpad.Contains((int)Keys.NumPad0 + e.KeyChar - '0'))
             { e.Handled = false; }
             else if (e.KeyChar == separador) //separador decimal
             {
                 // Blocks a leading separator and a second one, so "1.5" is accepted but ".5" or
                 // "1.5." is not.
                 if (textbox.Text.Length == 0 ||
-                    textbox.Text.LastIndexOf(separador) >= 0)
+                    textbox.Text.LastIndexOf(separador) >= 0 ||
+                    textbox.Text.Contains(System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator))
                 { e.Handled = true; }
                 else
                 {
@@ -56,8 +57,8 @@ namespace wmsEmulador.Clases
         }
 
         /// <summary>
-        /// Key-down rule: only listed key values, numpad digits, and Ctrl+C, Ctrl+V or Ctrl+X are
-        /// let through; other keys are suppressed before a key press is raised.
+        /// Key-down rule: only listed key values, numpad digits, the decimal point keys, and Ctrl+C,
+        /// Ctrl+V or Ctrl+X are let through; other keys are suppressed before a key press is raised.
         /// </summary>
         public SoloNumeros(ref UltraTextEditor textbox, KeyEventArgs e)
         {
@@ -65,6 +66,7 @@ namespace wmsEmulador.Clases
                 e.Control && e.KeyCode == Keys.C || //Copiar
                 e.Control && e.KeyCode == Keys.V || //Pegar
                 e.Control && e.KeyCode == Keys.X || //Cortar
+                e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal || //Punto decimal
                 this.valores_numpad.Contains(e.KeyValue)
                 ) e.SuppressKeyPress = false;
             else e.SuppressKeyPress = true;
