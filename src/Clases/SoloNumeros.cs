@@ -9,11 +9,13 @@ namespace wmsEmulador.Clases
     public class SoloNumeros
     {
         /// <summary>
-        /// Key values; the key-press rule takes from them only control characters (Backspace, Enter)
-        /// and the digits that the numpad keys type.
+        /// Key values let through at key down; the key-press rule takes from them only the control
+        /// characters (Backspace, Enter).
         /// </summary>
-        public List<int> valores_permitidos = new List<int> { 8, 13, 37, 38, 39, 40, 48, 49, 50, 51, 52, 53, 54, 55, 56, 57, 46 };
-        public List<int> valores_numpad = new List<int> { 96, 97, 98, 99, 100, 101, 102, 103, 104, 105 };
+        public List<int> valores_permitidos = new List<int> { (int)Keys.Back, (int)Keys.Return, (int)Keys.Left, (int)Keys.Up, (int)Keys.Right, (int)Keys.Down,
+            (int)Keys.D0, (int)Keys.D1, (int)Keys.D2, (int)Keys.D3, (int)Keys.D4, (int)Keys.D5, (int)Keys.D6, (int)Keys.D7, (int)Keys.D8, (int)Keys.D9, (int)Keys.Delete };
+        public List<int> valores_numpad = new List<int> { (int)Keys.NumPad0, (int)Keys.NumPad1, (int)Keys.NumPad2, (int)Keys.NumPad3, (int)Keys.NumPad4,
+            (int)Keys.NumPad5, (int)Keys.NumPad6, (int)Keys.NumPad7, (int)Keys.NumPad8, (int)Keys.NumPad9 };
 
         public SoloNumeros() { }
 
