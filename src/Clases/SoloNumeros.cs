@@ -27,9 +27,9 @@ namespace wmsEmulador.Clases
         {
             char separador = '.';
             if (Char.IsNumber(e.KeyChar) ||
-                (Char.IsControl(e.KeyChar) && this.valores_permitidos.Contains((int)e.KeyChar)) ||
-                (int)e.KeyChar == (int)Keys.Escape ||
-                (int)e.KeyChar == (int)Keys.Back ||
+                (Char.IsControl(e.KeyChar) && this.valores_permitidos.Contains(e.KeyChar)) ||
+                e.KeyChar == (int)Keys.Escape ||
+                e.KeyChar == (int)Keys.Back ||
                 this.valores_numpad.Contains((int)Keys.NumPad0 + e.KeyChar - '0'))
             { e.Handled = false; }
             else if (e.KeyChar == separador) //separador decimal
@@ -48,7 +48,7 @@ namespace wmsEmulador.Clases
                     e.Handled = false;
                 }
             }
-            else if ((int)e.KeyChar == (int)Keys.Return)
+            else if (e.KeyChar == (int)Keys.Return)
             {
                 e.Handled = true;
                 // Enter is consumed and replaced by a Tab so focus moves to the next control.
