@@ -10,7 +10,7 @@ namespace wmsEmulador
         {
             // Empty or missing argument ends start-up; Application.Exit runs before any message
             // loop, so Main simply returns after the message box.
-            if (args == null || args.Length <= 0 || args[0].ToString() == "" || args[0].ToString() == null)
+            if (args == null || args.Length <= 0 || args[0] == "" || args[0] == null)
             {
                 MessageBox.Show("No se recibieron los parámetros esperados (No llego ninguno)", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Application.Exit();
