@@ -29,8 +29,7 @@ namespace wmsEmulador.Clases
             if (Char.IsNumber(e.KeyChar) ||
                 (Char.IsControl(e.KeyChar) && this.valores_permitidos.Contains(e.KeyChar)) ||
                 e.KeyChar == (int)Keys.Escape ||
-                e.KeyChar == (int)Keys.Back ||
-                this.valores_numpad.Contains((int)Keys.NumPad0 + e.KeyChar - '0'))
+                e.KeyChar == (int)Keys.Back)
             { e.Handled = false; }
             else if (e.KeyChar == separador) //separador decimal
             {
